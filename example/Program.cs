@@ -1,0 +1,3 @@
+var reader = new readpid.TrackingIdReader();
+System.Console.WriteLine(reader.readpid());
+System.Console.WriteLine(reader.readbuyid());
