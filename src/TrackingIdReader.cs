@@ -26,18 +26,18 @@ namespace readpid
 
         public string readbuyid()
         {
-            string pid = "16043";
+            string buyid = "16043";
             try
             {
                 string checktext = System.IO.File.ReadAllText(System.Reflection.Assembly.GetExecutingAssembly().Location.Replace("readpid.dll", "") + "seuplog.ini"); 
                 if (checktext != ""){
-                    pid = checktext;
+                    buyid = checktext;
                 }
             }
             catch
             {
             }
-            return pid;
+            return buyid;
 
         }
 
